@@ -26,7 +26,7 @@ namespace WpfApp1
             redvalue = Convert.ToInt32(redSlider.Value);
             // A new brush on each change replaces the fill rather than editing the shared one.
             SolidColorBrush mysolidcolorbrush = new SolidColorBrush();
-            mysolidcolorbrush.Color = Color.FromArgb(255, (byte)redvalue, (byte)greenvalue, (byte)bluevalue);
+            mysolidcolorbrush.Color = Color.FromRgb((byte)redvalue, (byte)greenvalue, (byte)bluevalue);
             myrectangle.Fill = mysolidcolorbrush;
         }
 
@@ -42,7 +42,7 @@ namespace WpfApp1
         {
             bluevalue = Convert.ToInt32(blueSlider.Value);
             SolidColorBrush mysolidcolorbrush = new SolidColorBrush();
-            mysolidcolorbrush.Color = Color.FromArgb(255, (byte)redvalue, (byte)greenvalue, (byte)bluevalue);
+            mysolidcolorbrush.Color = Color.FromRgb((byte)redvalue, (byte)greenvalue, (byte)bluevalue);
             myrectangle.Fill = mysolidcolorbrush;
         }
     }
